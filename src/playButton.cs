@@ -3,6 +3,10 @@ using UnityEngine.UI;
 
 public partial class playButton : MonoBehaviour
 {
+    public Text nameText;
+    public string link;
+    public AudioSource audiosource;
+    public AudioClip audioClip;
 
     // Start is called before the first frame update
     void Start()

@@ -2,6 +2,9 @@ using UnityEngine;
 
 public partial class resManager : MonoBehaviour
 {
+    public bool Portrait;
+    public bool Landscape;
+
     // Start is called before the first frame update
     void Start()
     {
