@@ -1,7 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public partial class playButton : MonoBehaviour
+public class playButton : MonoBehaviour
 {
     public Text nameText;
     public string link;

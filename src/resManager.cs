@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class resManager : MonoBehaviour
+public class resManager : MonoBehaviour
 {
     public bool Portrait;
     public bool Landscape;
